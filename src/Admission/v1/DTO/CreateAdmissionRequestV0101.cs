@@ -32,7 +32,7 @@ namespace App.Grpc.Protobuf.Admission.v1.DTO {
             // The index picks this type from the message types of
             // AdmissionDtoReflection.Descriptor. It has to match this type's position there, or
             // reflection and JSON formatting will use the wrong field layout.
-            get { return AdmissionDtoReflection.Descriptor.MessageTypes[5]; }
+            get { return AdmissionDtoReflection.Descriptor.MessageTypes[0]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
